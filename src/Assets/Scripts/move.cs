@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class move : MonoBehaviour
 {
+    public GameObject cube;
+
     // Start is called before the first frame update
     void Start()
     {
