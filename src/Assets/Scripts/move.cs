@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class move : MonoBehaviour
+public class move : MonoBehaviour
 {
     public GameObject cube;
 
